@@ -10,12 +10,12 @@ namespace GetVideoWPFLib
         {
             // Null and non-bool values pass through unchanged; both directions negate, so two-way
             // bindings round-trip.
-            return value is bool d ? !d : value;
+            return value is bool b ? !b : value;
         }
 
         public object ConvertBack(object? value, Type targetType, object parameter, CultureInfo culture)
         {
-            return value is bool d ? !d : value;
+            return value is bool b ? !b : value;
         }
     }
 }
